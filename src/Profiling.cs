@@ -1,9 +1,3 @@
-using System.Reflection.Emit;
-using System.Runtime.CompilerServices;
-using System.Runtime.ConstrainedExecution;
-
-using HarmonyLib;
-
 namespace KeystoneHarmony;
 
 /// <summary>
